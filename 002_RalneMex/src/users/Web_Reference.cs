@@ -191,6 +191,38 @@ namespace RalneMex.users {
             }
         }
     }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.lanvavo.it/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Serializable()]
+    public class userRecord {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.lanvavo.it/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Serializable()]
+    public class getUsersListReturn {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.lanvavo.it/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Serializable()]
+    public class visiblePermissionsReturn {
+    }
+    
+    [System.Xml.Serialization.SoapTypeAttribute(Namespace="http://www.lanvavo.it/")]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.1")]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.Serializable()]
+    public class permissionInfo {
+    }
 }
 
 #pragma warning restore 1591
