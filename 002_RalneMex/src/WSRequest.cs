@@ -120,8 +120,13 @@ namespace RalneMex
             }
             catch (Exception e)
             {
+                //password scaduta: arriva al chiamante cosi' com'e'
+                if (e.Message.Equals("ExceptionPasswordExpired"))
+                {
+                    throw;
+                }
                 //errore nella fault di login
-                if (e.Message.Contains("permission denied"))
+                else if (e.Message.Contains("permission denied"))
                 {
                     logger.WriteToLog(logpath, "ACL :" + e.Message);
                     throw new Exception("ExceptionACL");
