@@ -167,13 +167,11 @@ namespace NorteNor {
 					}
 				}
 
-				// Only the characters at index 0 and 2 of the phone book's "value" are read, as
-				// two single-digit integers. For example, "1;0" gives c1 = 1 and c2 = 0. The value
-				// must be at least 3 characters long with digits at both places. If no row
-				// matched, value stays "" and Substring throws; the catch below then shows the raw
-				// message.
-				c1 = value.Substring(0, 1);
-				c2 = value.Substring(2, 1);
+				// The phone book's "value" is type-id-label, for example "3-33-public": c1 is the
+				// phone book type and c2 its id. If no row matched, value stays "", has no id
+				// field and the split throws; the catch below then shows the raw message.
+				c1 = value.Split('-')[0];
+				c2 = value.Split('-')[1];
 
 				ListContactsFaxNumber = wsRequest.searchContactsFaxNumber(NametextBox.Text, Convert.ToInt32(c1), user, Convert.ToInt32(c2));
 				resultsearchContactsFaxNumberBindingSource.DataSource = ListContactsFaxNumber;
@@ -272,7 +270,9 @@ namespace NorteNor {
 		}
 	
 		private void ContactsFaxNumberdataGridView_RowsRemoved(object sender, DataGridViewRowsRemovedEventArgs e) {			
-			if (!resize) {
+			// Mono also raises RowsRemoved with no rows when the grid's handle is created, before
+			// Load has saved the size; only a real removal restores it.
+			if (!resize && e.RowCount > 0) {
 				ContactsFaxNumberdataGridView.Size = new System.Drawing.Size(ContactGridWidth, ContactGridHeight);
 			}
 		}
