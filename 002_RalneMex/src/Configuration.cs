@@ -141,7 +141,7 @@ namespace RalneMex
             {
                 string[] response = new string[6];
 
-                RegistryKey Control1 = Registry.LocalMachine.OpenSubKey(ROOTKEY_1);
+                RegistryKey Control1 = Registry.LocalMachine.OpenSubKey(ROOTKEY_1 + REGISTRYPOSTFIX);
 
                 response[0] = Control1.GetValue(USERNAME).ToString();
                 response[1] = Control1.GetValue(PASSWORD).ToString();
