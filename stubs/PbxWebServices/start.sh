@@ -7,7 +7,8 @@ here=$(cd "$(dirname "$0")" && pwd)
 port=${1:-8443}
 mkdir -p "$here/cert"
 if [ ! -f "$here/cert/cert.pem" ]; then
-  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj /CN=localhost \
+  # A subject of its own, so Mono's trust store (named by subject hash) takes it in place of an earlier one.
+  openssl req -x509 -newkey rsa:2048 -nodes -days 3650 -subj "/CN=localhost/OU=$(openssl rand -hex 4)" \
     -addext subjectAltName=DNS:localhost -keyout "$here/cert/key.pem" -out "$here/cert/cert.pem" 2>/dev/null
 fi
 cert-sync --quiet --user "$here/cert/cert.pem"
