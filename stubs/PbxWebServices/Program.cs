@@ -47,7 +47,7 @@ app.Run(async context =>
         reply = Envelope("<ns1:" + operation + "Response>" + Answer(operation, Param) + "</ns1:" + operation + "Response>");
         context.Response.StatusCode = 200;
     }
-    catch (Exception e) when (e is SoapFault || e is System.Xml.XmlException || e is InvalidOperationException)
+    catch (Exception e)
     {
         reply = Envelope("<SOAP-ENV:Fault><faultcode>SOAP-ENV:Server</faultcode><faultstring>" + SecurityElement.Escape(e.Message) + "</faultstring></SOAP-ENV:Fault>");
         context.Response.StatusCode = 500;
