@@ -86,7 +86,7 @@ string Answer(string operation, Func<string, XElement> param)
             return Int("return", me.GetProperty("id").GetInt32());
         case "retrieveUsersGroups":
         {
-            var user = UserById(int.Parse(param("userId").Value));
+            var user = ById("users", int.Parse(param("userId").Value));
             var groups = data.GetProperty("groups").EnumerateArray()
                 .Where(g => user.GetProperty("groups").EnumerateArray().Any(id => id.GetInt32() == g.GetProperty("id").GetInt32()))
                 .Select(g => Struct("item", "retrieveGroupsReturn", Str("grId", g.GetProperty("id").GetInt32().ToString()) + Str("grNome", g.GetProperty("name").GetString())));
@@ -98,12 +98,13 @@ string Answer(string operation, Func<string, XElement> param)
                 + Str("crTipoRubrica", p.GetProperty("type").GetString()) + Str("crTipoServer", p.GetProperty("server").GetString()))));
         case "ldapGetParameterValue":
         {
-            var phonebook = Phonebook(int.Parse(param("idRubrica").Value));
+            var phonebook = ById("phonebooks", int.Parse(param("idRubrica").Value));
             return Str("return", phonebook.GetProperty("parameters").TryGetProperty(param("nomeParametro").Value, out var value) ? value.GetString() : "");
         }
         case "ldapSearchFaxNumbers":
         {
-            int id = Phonebook(int.Parse(param("idRubrica").Value)).GetProperty("id").GetInt32();
+            int id = int.Parse(param("idRubrica").Value);
+            ById("phonebooks", id);
             var type = param("tipoRubrica").Value;
             var owner = param("valTipoRubrica").Value;
             var attributes = param("searchFor").Elements().Select(e => e.Value).ToArray();
@@ -130,7 +131,7 @@ string Answer(string operation, Func<string, XElement> param)
             return Array("return", "ns1:ldapContactStructLite", members.Select(c => Contact(c, "ldapContactStructLite")));
         }
         case "retrieveUserAssociatedFaxNumbersOut":
-            return Array("return", "ns1:userNumbersOut", param("userIds").Elements().Select(e => UserById(int.Parse(e.Value))).Select(u => Struct("item", "userNumbersOut",
+            return Array("return", "ns1:userNumbersOut", param("userIds").Elements().Select(e => ById("users", int.Parse(e.Value))).Select(u => Struct("item", "userNumbersOut",
                 Int("utId", u.GetProperty("id").GetInt32()) + Array("numbers", "xsd:string", u.GetProperty("faxNumbersOut").EnumerateArray().Select(n => Str("item", n.GetString()))))));
         case "getDistrLists":
         {
@@ -143,13 +144,10 @@ string Answer(string operation, Func<string, XElement> param)
     throw new SoapFault("unknown operation " + operation);
 }
 
-JsonElement UserById(int id) =>
-    data.GetProperty("users").EnumerateArray().FirstOrDefault(u => u.GetProperty("id").GetInt32() == id) is var u && u.ValueKind != JsonValueKind.Undefined
-        ? u : throw new SoapFault("unknown user " + id);
-
-JsonElement Phonebook(int id) =>
-    data.GetProperty("phonebooks").EnumerateArray().FirstOrDefault(p => p.GetProperty("id").GetInt32() == id) is var p && p.ValueKind != JsonValueKind.Undefined
-        ? p : throw new SoapFault("unknown phonebook " + id);
+// The entry of data[collection] with this id; an unknown id answers a fault.
+JsonElement ById(string collection, int id) =>
+    data.GetProperty(collection).EnumerateArray().FirstOrDefault(e => e.GetProperty("id").GetInt32() == id) is var e && e.ValueKind != JsonValueKind.Undefined
+        ? e : throw new SoapFault("unknown " + collection + " " + id);
 
 IEnumerable<JsonElement> Contacts(int phonebook) =>
     data.GetProperty("contacts").EnumerateArray().Where(c => c.GetProperty("phonebook").GetInt32() == phonebook);

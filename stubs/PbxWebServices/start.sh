@@ -12,8 +12,8 @@ if [ ! -f "$here/cert/cert.pem" ]; then
     -addext subjectAltName=DNS:localhost -keyout "$here/cert/key.pem" -out "$here/cert/cert.pem" 2>/dev/null
 fi
 cert-sync --quiet --user "$here/cert/cert.pem"
-dotnet build "$here/PbxWebServices.csproj" -nologo -v q -o "$here/cert/bin" >/dev/null
-dotnet "$here/cert/bin/PbxWebServices.dll" "$port" "$here/cert/cert.pem" "$here/cert/key.pem" >"$here/cert/log" 2>&1 &
+dotnet build "$here/PbxWebServices.csproj" -nologo -v q >/dev/null
+dotnet "$here/bin/Debug/net10.0/PbxWebServices.dll" "$port" "$here/cert/cert.pem" "$here/cert/key.pem" >"$here/cert/log" 2>&1 &
 echo $! >"$here/cert/pid"
 for _ in $(seq 50); do
   (exec 3<>"/dev/tcp/127.0.0.1/$port") 2>/dev/null && exit 0
