@@ -220,9 +220,9 @@ namespace NorteNor {
 			for (int i = 0; i < ContactsFaxNumberdataGridView.Rows.Count; i++) {
 				DataGridViewCheckBoxCell cell = (DataGridViewCheckBoxCell)ContactsFaxNumberdataGridView.Rows[i].Cells[3];
 
-				// Seleziona uses TrueValue "1" and FalseValue "0", so checked cells hold the
-				// string "1", not a bool.
-				if (cell.Value.Equals("1")) {            
+				// Seleziona uses TrueValue "1" and FalseValue "0": select-all stores the string "1",
+				// while a click on the box stores the bool true on Mono, so both count as ticked.
+				if (cell.Value.Equals("1") || cell.Value.Equals(true)) {            
 					resultsearchContactsFaxNumber contToAdd = new resultsearchContactsFaxNumber();
 					string[] strToAdd = new string[1];
 					if (ContactsFaxNumberdataGridView.Rows[i].Cells[0].Value != null) contToAdd.Company = contToAdd.Name = ContactsFaxNumberdataGridView.Rows[i].Cells[0].Value.ToString();

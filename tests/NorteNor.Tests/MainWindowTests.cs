@@ -63,13 +63,18 @@ public class MainWindowTests
             Assert.Empty(Machine.MessagesOf(search.Show));
             Machine.Find<TextBox>(search, "NametextBox").Text = "i";
             Assert.Empty(Machine.Click(search, "startSearch"));
+            DataGridView grid = Machine.Find<DataGridView>(search, "ContactsFaxNumberdataGridView");
+            DataGridView destinations = Machine.Find<DataGridView>(form, "DestdataGridView");
+
+            // A click on a box leaves the bool true in the cell on Mono.
+            grid.Rows[1].Cells[3].Value = true;
+            Assert.Empty(Machine.Click(search, "AddContactsButton"));
+            Assert.Equal("Giulia Bianchi", destinations.Rows.Cast<DataGridViewRow>().Single().Cells[1].Value);
+
             Machine.Find<CheckBox>(search, "checkBox1").Checked = true;
             Assert.Empty(Machine.Click(search, "AddContactsButton"));
-
-            DataGridView destinations = Machine.Find<DataGridView>(form, "DestdataGridView");
-            Assert.Equal(new[] { "Rossi Trasporti|Paolo Rossi|0298765400", "Studio Bianchi|Giulia Bianchi|0557654300", "Verdi Srl|Marco Verdi|0113456700" },
+            Assert.Equal(new[] { "Studio Bianchi|Giulia Bianchi|0557654300", "Rossi Trasporti|Paolo Rossi|0298765400", "Studio Bianchi|Giulia Bianchi|0557654300", "Verdi Srl|Marco Verdi|0113456700" },
                 destinations.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[0].Value + "|" + r.Cells[1].Value + "|" + r.Cells[2].Value));
-            DataGridView grid = Machine.Find<DataGridView>(search, "ContactsFaxNumberdataGridView");
             Assert.All(grid.Rows.Cast<DataGridViewRow>(), r => Assert.Equal("0", r.Cells[3].Value));
         }
     }
