@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
-# Starts the PBX stand-in in the background on https://localhost:<port> (default 8443), making
-# and trusting (for Mono) a self-signed localhost certificate when missing. Its pid goes to
-# cert/pid; stop it with: kill "$(cat stubs/PbxWebServices/cert/pid)"
+# Starts the PBX stand-in, as the solution build leaves it, in the background on
+# https://localhost:<port> (default 8443), making and trusting (for Mono) a self-signed localhost
+# certificate when missing. Its pid goes to cert/pid; stop it with: kill "$(cat stubs/PbxWebServices/cert/pid)"
 set -eu
 here=$(cd "$(dirname "$0")" && pwd)
 port=${1:-8443}
@@ -12,7 +12,6 @@ if [ ! -f "$here/cert/cert.pem" ]; then
     -addext subjectAltName=DNS:localhost -keyout "$here/cert/key.pem" -out "$here/cert/cert.pem" 2>/dev/null
 fi
 cert-sync --quiet --user "$here/cert/cert.pem"
-dotnet build "$here/PbxWebServices.csproj" -nologo -v q >/dev/null
 dotnet "$here/bin/Debug/net10.0/PbxWebServices.dll" "$port" "$here/cert/cert.pem" "$here/cert/key.pem" >"$here/cert/log" 2>&1 &
 echo $! >"$here/cert/pid"
 for _ in $(seq 50); do
