@@ -37,7 +37,7 @@ static class Machine
         {
             key.SetValue("Server", server ?? Server);
             key.SetValue("Username", username);
-            key.SetValue("Password", Convert.ToBase64String(System.Text.Encoding.UTF8.GetBytes(password)));
+            key.SetValue("Password", RalneMex.NorteRen.base64Encode(password));
             key.SetValue("Language", language);
         }
     }
