@@ -23,7 +23,7 @@ namespace NorteNor {
 		public string pathImage;
 		public string company;
 		public int PermPHBKRead = 0;
-		private System.Resources.ResourceManager resMan;
+		private System.Resources.ResourceManager resMan = new System.Resources.ResourceManager("NorteNor.Vocabularyen-EN", Assembly.GetExecutingAssembly());
 		private String pathVSReg = @"SOFTWARE\LanvaVo\MiraRixFaxPrinter";
 
 		public Form1() {

@@ -14,7 +14,7 @@ namespace NorteNor
 {
     class CheckUpdate
     {
-        private ResourceManager resMan;
+        private ResourceManager resMan = new ResourceManager("NorteNor.Vocabularyen-EN", Assembly.GetExecutingAssembly());
         String applicationLabel = "LanvaVo ";
         String arch = "";
         String os = "";
@@ -36,8 +36,8 @@ namespace NorteNor
                 pathReg = @"SOFTWARE\" + company + @"\VoiSFaxPrinter";
 
                 Configuration configuration = new Configuration(pathReg);
-                // An empty Language counts as English. A value other than EN, empty or IT leaves
-                // resMan unset, so later message lookups have no resource manager.
+                // An empty Language counts as English. A value other than EN, empty or IT keeps
+                // the English messages and label that the fields start with.
                 if (configuration.Language.Equals("EN") || configuration.Language.Equals(""))
                 {
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");

@@ -14,7 +14,7 @@ namespace NorteNor {
 	public partial class SearchFaxNumberForm : Form {   
 		///////////////// declarations
 				
-		private System.Resources.ResourceManager resMan;
+		private System.Resources.ResourceManager resMan = new System.Resources.ResourceManager("NorteNor.Vocabularyen-EN", System.Reflection.Assembly.GetExecutingAssembly());
 		private System.Data.DataTable dataSearch;
 		private resultsearchContactsFaxNumber[] ListContactsFaxNumber;
 		private RalneMex.Configuration config = null;
@@ -32,8 +32,7 @@ namespace NorteNor {
 			try {
 				config = Form1.form1Ref.config;
 
-				// An empty language falls back to English. Any code other than EN or IT leaves
-				// resMan null, and every later GetString call then throws.
+				// An empty language, or any code other than EN or IT, falls back to English.
 				if (config.Language.Equals("EN") || config.Language.Equals("")) {
 					Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
 					Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
