@@ -141,15 +141,15 @@ namespace RalneMex
             {
                 string[] response = new string[6];
 
-                RegistryKey Control1 = Registry.LocalMachine.OpenSubKey(ROOTKEY_1 + REGISTRYPOSTFIX);
-
-                response[0] = Control1.GetValue(USERNAME).ToString();
-                response[1] = Control1.GetValue(PASSWORD).ToString();
-                response[2] = Control1.GetValue(SERVER).ToString();
-                response[3] = Control1.GetValue(PORTWS).ToString();
-                response[4] = Control1.GetValue(FAXNUMBER).ToString();
-                response[5] = Control1.GetValue(LANGUAGE).ToString();
-                
+                using (RegistryKey Control1 = Registry.LocalMachine.OpenSubKey(ROOTKEY_1 + REGISTRYPOSTFIX))
+                {
+                    response[0] = Control1.GetValue(USERNAME).ToString();
+                    response[1] = Control1.GetValue(PASSWORD).ToString();
+                    response[2] = Control1.GetValue(SERVER).ToString();
+                    response[3] = Control1.GetValue(PORTWS).ToString();
+                    response[4] = Control1.GetValue(FAXNUMBER).ToString();
+                    response[5] = Control1.GetValue(LANGUAGE).ToString();
+                }
 
                 return response;
             }

@@ -332,6 +332,10 @@ namespace RalneMex
             }
             catch (Exception e)
             {
+                if (e.Message.Equals("ErrorPermissionPhbkRead"))
+                {
+                    throw;
+                }
                 logger.WriteToLog(logpath, "Errore nella ricerca del contatto " + e.Message);
 
                 throw new Exception("ErrorsearchContactsFaxNumbers");
