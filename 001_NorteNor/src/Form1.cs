@@ -35,7 +35,6 @@ namespace NorteNor {
 
 			if (config.Language.Equals("EN") || config.Language.Equals("")) {
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
-				resMan = new System.Resources.ResourceManager("NorteNor.Vocabularyen-EN", Assembly.GetExecutingAssembly());
 			}
 			else if (config.Language.Equals("IT")) {
 				Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
