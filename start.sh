@@ -14,5 +14,5 @@ trap 'kill "$(cat stubs/PbxWebServices/cert/pid)"' EXIT
 if [ $# -gt 0 ]; then
   mono "$@"
 else
-  mono 001_NorteNor/bin/Debug/net48/NorteNor.exe
+  mono NorteNor/bin/Debug/net48/NorteNor.exe
 fi
