@@ -41,15 +41,13 @@ namespace NorteNor
                 if (configuration.Language.Equals("EN") || configuration.Language.Equals(""))
                 {
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
-                    Assembly a = Assembly.GetExecutingAssembly();
-                    resMan = new ResourceManager("NorteNor.Vocabularyen-EN", a);
+                    resMan = new ResourceManager("NorteNor.Vocabularyen-EN", Assembly.GetExecutingAssembly());
                     language = "EN";
                 }
                 else if (configuration.Language.Equals("IT"))
                 {
                     Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
-                    Assembly a = Assembly.GetExecutingAssembly();
-                    resMan = new ResourceManager("NorteNor.Vocabularyit-IT", a);
+                    resMan = new ResourceManager("NorteNor.Vocabularyit-IT", Assembly.GetExecutingAssembly());
                     language = "IT";
                 }
 
@@ -101,22 +99,19 @@ namespace NorteNor
             try
             {
                 UpdateApps ua = new UpdateApps();
-                // The result of checkUpdateApp replaces this placeholder.
-                UpdateInfo UpdateInfo = new UpdateInfo();
-                UpdateInfo.UpdateAvailable = false;
                 // Arguments are evaluated left to right, so the installed version is read first.
                 // GetCompatiblePbxVersion can then throw before the licence code is requested.
-                UpdateInfo = ua.checkUpdateApp(applicationLabel, GetFaxPrinterVersion(), GetCompatiblePbxVersion(), GetPbxLicenseCode(), arch, os);
+                UpdateInfo updateInfo = ua.checkUpdateApp(applicationLabel, GetFaxPrinterVersion(), GetCompatiblePbxVersion(), GetPbxLicenseCode(), arch, os);
 
-                if (!UpdateInfo.UpdateAvailable)
+                if (!updateInfo.UpdateAvailable)
                 {
                     if (viewMessage)
                     {
                         MessageBox.Show(resMan.GetString("UpdateNotAvailable"), "Fax Printer", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
-                    UpdateInfo.UpdateAvailable = false;
+                    updateInfo.UpdateAvailable = false;
                 }
-                return UpdateInfo;
+                return updateInfo;
             }
             catch (Exception ex)
             {
@@ -132,8 +127,7 @@ namespace NorteNor
 
         private String GetCompatiblePbxVersion()
         {
-            Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
-            String pbxFramework = Windows.Registry.ReadRegistryValue(rk, pathReg, "PbxFramework");
+            String pbxFramework = Windows.Registry.ReadRegistryValue(Microsoft.Win32.Registry.LocalMachine, pathReg, "PbxFramework");
             String pbxVersion = GetPbxVersion();
 
             // An empty or null version means the phone system could not be queried. IsUpdate
@@ -159,9 +153,7 @@ namespace NorteNor
 
         private String GetFaxPrinterVersion()
         {
-            Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
-            String RalneMexVersion = Windows.Registry.ReadRegistryValue(rk, pathReg, "Version");
-            return RalneMexVersion;
+            return Windows.Registry.ReadRegistryValue(Microsoft.Win32.Registry.LocalMachine, pathReg, "Version");
         }
 
         private String GetPbxLicenseCode()
@@ -189,8 +181,7 @@ namespace NorteNor
             try
             {
                 WSRequest requestFaxPrinter = new WSRequest(true, pathReg);
-                string pbxVersion = requestFaxPrinter.GetPbxVersion();
-                return pbxVersion;
+                return requestFaxPrinter.GetPbxVersion();
             }
             catch (Exception ex)
             {
@@ -206,9 +197,7 @@ namespace NorteNor
 
         private String GetOS()
         {
-            Microsoft.Win32.RegistryKey rk = Microsoft.Win32.Registry.LocalMachine;
-            String OS = Windows.Registry.ReadRegistryValue(rk, pathReg, "OS");
-            return OS;
+            return Windows.Registry.ReadRegistryValue(Microsoft.Win32.Registry.LocalMachine, pathReg, "OS");
         }
     }
 

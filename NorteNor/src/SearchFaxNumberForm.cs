@@ -35,13 +35,11 @@ namespace NorteNor {
 				// An empty language, or any code other than EN or IT, falls back to English.
 				if (config.Language.Equals("EN") || config.Language.Equals("")) {
 					Thread.CurrentThread.CurrentUICulture = new CultureInfo("en-GB");
-					Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
-					resMan = new System.Resources.ResourceManager("NorteNor.Vocabularyen-EN", a);
+					resMan = new System.Resources.ResourceManager("NorteNor.Vocabularyen-EN", System.Reflection.Assembly.GetExecutingAssembly());
 				}
 				else if (config.Language.Equals("IT")) {
 					Thread.CurrentThread.CurrentUICulture = new CultureInfo("it-IT");
-					Assembly a = System.Reflection.Assembly.GetExecutingAssembly();
-					resMan = new System.Resources.ResourceManager("NorteNor.Vocabularyit-IT", a);
+					resMan = new System.Resources.ResourceManager("NorteNor.Vocabularyit-IT", System.Reflection.Assembly.GetExecutingAssembly());
 				}
 
 				this.InitializeComponent();
@@ -65,7 +63,7 @@ namespace NorteNor {
 					this.Close();
 				}
 				else {
-					MessageBox.Show(err.Message.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(err.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 					this.Close();
 				}
 			}
@@ -91,9 +89,9 @@ namespace NorteNor {
 				dataSearch = wsRequest.getPHBKSearch();
 
 				for (int i = 0; i < dataSearch.Rows.Count; i++) {
-					string st = dataSearch.Rows[i]["label"].ToString();
+					string label = dataSearch.Rows[i]["label"].ToString();
 						
-					switch (st) {
+					switch (label) {
 						case "public":
 							TypePhonebookcomboBox.Items.Add(resMan.GetString("Public"));
 							break;
@@ -101,7 +99,7 @@ namespace NorteNor {
 							TypePhonebookcomboBox.Items.Add(resMan.GetString("Private"));
 							break;
 						default:
-							TypePhonebookcomboBox.Items.Add(st);
+							TypePhonebookcomboBox.Items.Add(label);
 							break;
 					}
 				}
@@ -134,14 +132,14 @@ namespace NorteNor {
 					MessageBox.Show(resMan.GetString("ExceptiongetPHBKSearch"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 				else {
-					MessageBox.Show(err.Message.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(err.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
 
 		private void startSearch_Click(object sender, EventArgs e) {
 			try {
-				string user = "", phonebookType = "", value="", c1="", c2="";
+				string user = "", phonebookType = "", value="", typeId="", phonebookId="";
 
 				// The combo shows translated names for "public" and "private", so the text is
 				// mapped back through the same resMan strings. Any other entry is the raw label,
@@ -166,13 +164,13 @@ namespace NorteNor {
 					}
 				}
 
-				// The phone book's "value" is type-id-label, for example "3-33-public": c1 is the
-				// phone book type and c2 its id. If no row matched, value stays "", has no id
-				// field and the split throws; the catch below then shows the raw message.
-				c1 = value.Split('-')[0];
-				c2 = value.Split('-')[1];
+				// The phone book's "value" is type-id-label, for example "3-33-public": typeId is
+				// the phone book type and phonebookId its id. If no row matched, value stays "", has
+				// no id field and the split throws; the catch below then shows the raw message.
+				typeId = value.Split('-')[0];
+				phonebookId = value.Split('-')[1];
 
-				ListContactsFaxNumber = wsRequest.searchContactsFaxNumber(NametextBox.Text, Convert.ToInt32(c1), user, Convert.ToInt32(c2));
+				ListContactsFaxNumber = wsRequest.searchContactsFaxNumber(NametextBox.Text, Convert.ToInt32(typeId), user, Convert.ToInt32(phonebookId));
 				resultsearchContactsFaxNumberBindingSource.DataSource = ListContactsFaxNumber;
 
 				FillFaxNumberGrid();
@@ -191,7 +189,7 @@ namespace NorteNor {
 					MessageBox.Show(resMan.GetString("ErrorsearchContactsFaxNumbers"), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 				else {
-					MessageBox.Show(err.Message.ToString(), "", MessageBoxButtons.OK, MessageBoxIcon.Error);
+					MessageBox.Show(err.Message, "", MessageBoxButtons.OK, MessageBoxIcon.Error);
 				}
 			}
 		}
