@@ -101,9 +101,7 @@ namespace RalneMex
             set
             {
                 _password = value;
-                string cripted_password = NorteRen.base64Encode(_password);
-
-                setParameter(PASSWORD, cripted_password);
+                setParameter(PASSWORD, NorteRen.base64Encode(_password));
             }
         }
 
@@ -200,7 +198,7 @@ namespace RalneMex
         {
             try
             {
-                rootKeyApp = (Registry.CurrentUser.OpenSubKey(path, true));
+                rootKeyApp = Registry.CurrentUser.OpenSubKey(path, true);
             }
             catch (Exception e)
             {

@@ -25,10 +25,10 @@ namespace RalneMex
         {
             try
             {
-                using (StreamWriter x = File.AppendText(LogPath))
+                using (StreamWriter writer = File.AppendText(LogPath))
                 {
-                    x.WriteLine(DateTime.Now + "-" + NameId + "-\t" + Message);
-                    x.WriteLine();
+                    writer.WriteLine(DateTime.Now + "-" + NameId + "-\t" + Message);
+                    writer.WriteLine();
                 }
             }
             catch (System.Exception e)

@@ -189,7 +189,7 @@ namespace RalneMex
                             tabella.Rows.Add(dr);
 
                             inserted = 1;
-                            idRubric = Convert.ToInt32(rubrichePbx[i].crIdRubrica);
+                            idRubric = rubrichePbx[i].crIdRubrica;
                         }
                         else if (Convert.ToInt32(rubrichePbx[i].crUsed) == 1 &&
                                 rubrichePbx[i].crTipoRubrica.Equals("primary") &&
@@ -205,7 +205,7 @@ namespace RalneMex
                             if (use_group_addrbook.Equals("1"))
                             {
                                 inserted = 1;
-                                idRubric = Convert.ToInt32(rubrichePbx[i].crIdRubrica);
+                                idRubric = rubrichePbx[i].crIdRubrica;
                             }
 
                             //leggo se e' abilitata la visualizzazione private
@@ -235,8 +235,8 @@ namespace RalneMex
                             for (int i = 0; i < gruppiUtente.Length; i++)
                             {
                                 dr = tabella.NewRow();
-                                dr["value"] = "2-" + idRubric + "-" + gruppiUtente[i].grNome.ToString();
-                                dr["label"] = gruppiUtente[i].grNome.ToString();
+                                dr["value"] = "2-" + idRubric + "-" + gruppiUtente[i].grNome;
+                                dr["label"] = gruppiUtente[i].grNome;
                                 tabella.Rows.Add(dr);
                             }
                         }
@@ -277,7 +277,6 @@ namespace RalneMex
             {
                 if (_PhbkRead.Equals(1))
                 {
-                    string ipPBX = this.parameters.Server;
                     logger.WriteToLog(logpath, "Ricerca contatti nella Rubrica " + idRubrica + " tipoRubrica " + tipoRubrica + " valTipoRubrica");
                     //3 public     3-33-public
                     //1 private    1-33-private
@@ -289,14 +288,13 @@ namespace RalneMex
                     ldapconf.crRecordRubricaLdap[] rubrichePbx = requestLdapContacts.getPbxPhonebooks(this.token);
 
                     ldapcontacts.ldapcontactsService request = new ldapcontacts.ldapcontactsService();
-                    ldapcontacts.ldapSearchFaxNumbersReturn searchReturn = new ldapcontacts.ldapSearchFaxNumbersReturn();
 
-                    request.Url = makeWSUrl("ldapcontacts", ipPBX);
+                    request.Url = makeWSUrl("ldapcontacts", this.parameters.Server);
 
                     string[] attrs = new string[4] { "sn", "o", "givenname", "mail" };
                     string[] vals = new string[4] { searchValue, searchValue, searchValue, searchValue };
 
-                    searchReturn = request.ldapSearchFaxNumbers(
+                    ldapcontacts.ldapSearchFaxNumbersReturn searchReturn = request.ldapSearchFaxNumbers(
                                                                     this.token,     //token
                                                                     attrs,          //attrs
                                                                     vals,           //vals
@@ -308,7 +306,7 @@ namespace RalneMex
                                                                     idRubrica       //idRubrica utilizzata per le richieste a LDAP
                                                                 );
 
-                    resultsearchContactsFaxNumber[] entries = new resultsearchContactsFaxNumber[Convert.ToInt32(searchReturn.entries.Length)];
+                    resultsearchContactsFaxNumber[] entries = new resultsearchContactsFaxNumber[searchReturn.entries.Length];
 
                     //PLUGIN rubrica di default
                     for (int i = 0; i < searchReturn.entries.Length; i++)
@@ -357,9 +355,7 @@ namespace RalneMex
 
                     faxOut.faxnumberoutService request = new faxOut.faxnumberoutService();
                     request.Url = makeWSUrl("faxOut", this.parameters.Server);
-                    faxOut.userNumbersOut[] userNumbers = request.retrieveUserAssociatedFaxNumbersOut(this.token, idUsers);
-
-                    return userNumbers;
+                    return request.retrieveUserAssociatedFaxNumbersOut(this.token, idUsers);
                 }
                 else
                 {
@@ -398,9 +394,7 @@ namespace RalneMex
                     record.dlNome = "";
                     record.dlTipo = "FAX";
 
-                    distrList.getDistrListsReturn getDistrListsReturn = request.getDistrLists(this.token, record, 0, 0);
-
-                    return getDistrListsReturn;
+                    return request.getDistrLists(this.token, record, 0, 0);
                 }
                 else
                 {
@@ -432,9 +426,7 @@ namespace RalneMex
                     ldapcontacts.ldapcontactsService request = new ldapcontacts.ldapcontactsService();
                     request.Url = makeWSUrl("ldapcontacts", this.parameters.Server);
 
-                    ldapcontacts.ldapContactStructLite[] ldapContactStructLites = request.ldapGetListContacts(this.token, idList, 1);
-
-                    return ldapContactStructLites;
+                    return request.ldapGetListContacts(this.token, idList, 1);
                 }
                 else
                 {
